@@ -33,9 +33,9 @@ namespace EMLToPST
             string[] results;
             string strOnlyFileName;
 
-            // Splits on backslash only, so "C:\Mail\a.eml" gives "a.eml", a path using forward
-            // slashes comes back whole, and a trailing backslash gives an empty name.
-            results = str.Split('\\');
+            // Splits on backslash and slash, so "C:\Mail\a.eml" and "/mail/a.eml" give "a.eml",
+            // and a trailing separator gives an empty name.
+            results = str.Split('\\', '/');
             strOnlyFileName = results[(results.Length - 1)].ToString().Trim();
             return strOnlyFileName;
 

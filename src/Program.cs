@@ -29,14 +29,13 @@ namespace EMLToPST
         public static string GetOnlyFileName(string fullFile)
         {
 
-            string str = fullFile;
             string[] results;
             string strOnlyFileName;
 
             // Splits on backslash and slash, so "C:\Mail\a.eml" and "/mail/a.eml" give "a.eml",
             // and a trailing separator gives an empty name.
-            results = str.Split('\\', '/');
-            strOnlyFileName = results[(results.Length - 1)].ToString().Trim();
+            results = fullFile.Split('\\', '/');
+            strOnlyFileName = results[results.Length - 1].Trim();
             return strOnlyFileName;
 
         }
